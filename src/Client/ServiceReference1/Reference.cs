@@ -222,6 +222,157 @@ namespace Client.ServiceReference1 {
         NotEndsWith = 205,
     }
     
+    [System.Runtime.Serialization.DataContractAttribute(Name="FilterDto", Namespace="http://schemas.datacontract.org/2004/07/DataAccessLayer.Filtering")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class FilterDto : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Client.ServiceReference1.ConditionTypeEnum ConditionType { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PropertyName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Value { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Client.ServiceReference1.FilterDto[] Conditions { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="PersonalEventTypeDto", Namespace="http://schemas.datacontract.org/2004/07/DataAccessLayer.Dto")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class PersonalEventTypeDto : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="AttendanceEventTypeDto", Namespace="http://schemas.datacontract.org/2004/07/DataAccessLayer.Dto")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class AttendanceEventTypeDto : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="RoleDto", Namespace="http://schemas.datacontract.org/2004/07/DataAccessLayer.Dto")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class RoleDto : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="DepartmentDto", Namespace="http://schemas.datacontract.org/2004/07/DataAccessLayer.Dto")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class DepartmentDto : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="EmployeePositionDto", Namespace="http://schemas.datacontract.org/2004/07/DataAccessLayer.Dto")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class EmployeePositionDto : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="EmployeeVacationDto", Namespace="http://schemas.datacontract.org/2004/07/DataAccessLayer.Dto")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class EmployeeVacationDto : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int EmployeeId { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime StartDate { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime EndDate { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="PersonalEventDto", Namespace="http://schemas.datacontract.org/2004/07/DataAccessLayer.Dto")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class PersonalEventDto : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int EmployeeId { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int PersonalEventTypeId { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime Date { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="AttendanceRecordDto", Namespace="http://schemas.datacontract.org/2004/07/DataAccessLayer.Dto")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class AttendanceRecordDto : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int EmployeeId { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int AttendanceEventTypeId { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime Date { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="RequestDto", Namespace="http://schemas.datacontract.org/2004/07/DataAccessLayer.Dto")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class RequestDto : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int EmployeeId { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime Date { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="TimeSheetRecordDto", Namespace="http://schemas.datacontract.org/2004/07/DataAccessLayer.Dto")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class TimeSheetRecordDto : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int EmployeeId { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime Date { get; set; }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference1.IAttendanceEventTypeService")]
     public interface IAttendanceEventTypeService {

@@ -41,6 +41,32 @@ namespace HelloWorldTest.ServiceReference1 {
         }
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ipl.stil.dk/services/helloworld/v1.0")]
+    public partial class Identifier {
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ipl.stil.dk/services/helloworld/v1.0")]
+    public partial class ServiceFaultDetailer {
+        
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string Message { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ipl.stil.dk/services/helloworld/v1.0")]
+    public enum PingResponseStatus {
+        
+        OK,
+    }
+    
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://ipl.stil.dk/services/helloworld/v1.0", ConfigurationName="ServiceReference1.HelloWorldPortType")]
