@@ -9,6 +9,7 @@ namespace Stubs {
         
         public static ServiceHost[] Start(string baseAddress) {
             System.Threading.ThreadPool.SetMinThreads(64, 64);
+            baseAddress = baseAddress.TrimEnd('/') + "/";
             return new[] {
                 Host(baseAddress + "ConnectionService", typeof(IConnectionService), new ConnectionService()),
                 Host(baseAddress + "PersonalEventTypeService", typeof(IPersonalEventTypeService), new PersonalEventTypeService()),

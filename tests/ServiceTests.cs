@@ -47,6 +47,12 @@ namespace Tests {
             new ConnectionServiceClient(new BasicHttpBinding(), Address("ConnectionService")).CheckConnection();
             ConnectionServiceClient nowhere = new ConnectionServiceClient(new BasicHttpBinding(), new EndpointAddress("http://localhost:" + FreePort() + "/ConnectionService"));
             Assert.Throws<EndpointNotFoundException>(() => nowhere.CheckConnection());
+            string bareBaseAddress = "http://localhost:" + FreePort();
+            ServiceHost[] bareHosts = Stubs.Program.Start(bareBaseAddress);
+            new ConnectionServiceClient(new BasicHttpBinding(), new EndpointAddress(bareBaseAddress + "/ConnectionService")).CheckConnection();
+            foreach (ServiceHost host in bareHosts) {
+                host.Close();
+            }
         }
         
         [Fact]
