@@ -1,8 +1,6 @@
 namespace Client.ServiceReference1 {
-    using System;
-    using System.CodeDom.Compiler;
 
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference1.IEmployeeVacationService")]
     public interface IEmployeeVacationService {
 
@@ -37,7 +35,7 @@ namespace Client.ServiceReference1 {
         System.Threading.Tasks.Task DeleteEmployeeVacationAsync(int id);
     }
 
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference1.IPersonalEventService")]
     public interface IPersonalEventService {
 
@@ -72,7 +70,7 @@ namespace Client.ServiceReference1 {
         System.Threading.Tasks.Task DeletePersonalEventAsync(int id);
     }
 
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference1.IPersonalEventTypeService")]
     public interface IPersonalEventTypeService {
 
@@ -107,7 +105,7 @@ namespace Client.ServiceReference1 {
         System.Threading.Tasks.Task DeletePersonalEventTypeAsync(int id);
     }
 
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference1.IRequestService")]
     public interface IRequestService {
 
@@ -142,7 +140,7 @@ namespace Client.ServiceReference1 {
         System.Threading.Tasks.Task DeleteRequestAsync(int id);
     }
 
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference1.IRoleService")]
     public interface IRoleService {
 
@@ -177,7 +175,7 @@ namespace Client.ServiceReference1 {
         System.Threading.Tasks.Task DeleteRoleAsync(int id);
     }
 
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference1.ITimeSheetRecordService")]
     public interface ITimeSheetRecordService {
 
